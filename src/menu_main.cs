@@ -19,6 +19,10 @@ public partial class Menu
     public int[] stg_work = new int[12];
     public int[] index_work = new int[512];
     public int[] equip_work = new int[264];
+    public ImageEfx img;
+    public ImageEfx img_g;
+    public ImageEfx img2;
+    public ImageEfx img_g2;
 
     private int wait = -1;
 
