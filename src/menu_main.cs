@@ -355,7 +355,7 @@ public partial class Menu
         img_g2 = Sys.img_g[1];
 
         // Every effect slot is filled here, so pcimg holds no null entries once construction ends.
-        for (int i = 0; i < 8; ++i)
+        for (int i = 0; i < pcimg.Length; ++i)
         {
             pcimg[i] = new ImageEfx();
         }
